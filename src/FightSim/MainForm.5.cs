@@ -3791,6 +3791,7 @@ namespace FightSim
             //
             // button_FightAll
             //
+            button_FightAll.BackColor = System.Drawing.SystemColors.Control;
             button_FightAll.Location = new System.Drawing.Point(907, 724);
             button_FightAll.Name = "button_FightAll";
             button_FightAll.Size = new System.Drawing.Size(120, 23);
@@ -3801,6 +3802,7 @@ namespace FightSim
             //
             // button_FightOne
             //
+            button_FightOne.BackColor = System.Drawing.SystemColors.Control;
             button_FightOne.Location = new System.Drawing.Point(766, 724);
             button_FightOne.Name = "button_FightOne";
             button_FightOne.Size = new System.Drawing.Size(120, 23);
@@ -3811,6 +3813,7 @@ namespace FightSim
             //
             // button_Reset
             //
+            button_Reset.BackColor = System.Drawing.SystemColors.Control;
             button_Reset.Location = new System.Drawing.Point(628, 724);
             button_Reset.Name = "button_Reset";
             button_Reset.Size = new System.Drawing.Size(120, 23);
@@ -4635,6 +4638,7 @@ ControlSkillTonnage,
             //
             // button_About
             //
+            button_About.BackColor = System.Drawing.SystemColors.Control;
             button_About.Location = new System.Drawing.Point(348, 724);
             button_About.Name = "button_About";
             button_About.Size = new System.Drawing.Size(120, 23);
@@ -4645,6 +4649,7 @@ ControlSkillTonnage,
             //
             // button_Clear
             //
+            button_Clear.BackColor = System.Drawing.SystemColors.Control;
             button_Clear.Location = new System.Drawing.Point(488, 724);
             button_Clear.Name = "button_Clear";
             button_Clear.Size = new System.Drawing.Size(120, 23);
