@@ -498,11 +498,10 @@ namespace FightSim
 		/// </summary>
 		private void enemyType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			// Archans is set before the lists are rebuilt, so the recount inside the loop already
-			// uses the matching table.
+			// Archans is set once the lists are rebuilt, so no recount inside the loop reads a row
+			// with the other ship table.
 			if(enemyType.SelectedIndex==4)
 			{
-				Archans=true;
 				foreach(ComboBox box in enemyFleetType)
 				{
 					// Rebuilding the items drops the row's previous type choice. Counts stay, but
@@ -518,10 +517,10 @@ namespace FightSim
 					enemyFlag_Attack.Value = 0;
 					CountEnemyTonnage();
 				}
+				Archans=true;
 			}
 			else
 			{
-				Archans=false;
 				// Switching back re-enables the flag controls but leaves them empty. A preset or
 				// the user must pick a flag again.
 				foreach(ComboBox box in enemyFleetType)
@@ -532,6 +531,7 @@ namespace FightSim
 					button_enemyFlagClear.Enabled=true;
 					CountEnemyTonnage();
 				}
+				Archans=false;
 			}
 		}
 

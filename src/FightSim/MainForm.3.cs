@@ -14,6 +14,7 @@ namespace FightSim
     /// </summary>
     private void largeWarpButton_Click(object sender, EventArgs e)
     {
+      enemyType.SelectedIndex = 0;
       enemyFleet_Type1.SelectedIndex = 0;
       enemyFleet_Type2.SelectedIndex = 0;
       enemyFleet_Type3.SelectedIndex = 0;
@@ -59,8 +60,7 @@ namespace FightSim
     }
 
     /// <summary>
-    /// Same layout as the large preset, but it also resets enemyType and uses bigger counts and
-    /// other type indices.
+    /// Same layout as the large preset, with bigger counts and other type indices.
     /// </summary>
     private void mainWarpButton_Click(object sender, EventArgs e)
     {

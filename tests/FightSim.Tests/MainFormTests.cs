@@ -98,8 +98,13 @@ namespace FightSim.Tests
         }
 
         [Fact]
-        public void EnemyTypeArchansSwapsRowsAndLocksTheFlagship()
+        public void EnemyTypeArchansSwapsRowsAndLocksTheFlagshipAfterAPreset()
         {
+            EnemyRow(1, 5, 10);
+            EnemyRow(2, 11, 2);
+            Assert.Equal("590", Text("enemyFleet_Tonnage"));
+
+            Click("lightWarpButton");
             Pick("enemyType", 4);
             Assert.Equal(new object[] { "Tarentula", "Zealot", "Archangel" }, Get<ComboBox>("enemyFleet_Type7").Items.Cast<object>());
             Assert.Equal(-1, Get<ComboBox>("enemyFlag").SelectedIndex);
@@ -112,9 +117,6 @@ namespace FightSim.Tests
             Assert.Equal(12, Get<ComboBox>("enemyFleet_Type1").Items.Count);
             Assert.True(Get<ComboBox>("enemyFlag").Enabled);
             Assert.Equal("0", Text("enemyFleet_Tonnage"));
-            EnemyRow(1, 5, 10);
-            EnemyRow(2, 11, 2);
-            Assert.Equal("590", Text("enemyFleet_Tonnage"));
         }
 
         [Fact]
@@ -139,6 +141,29 @@ namespace FightSim.Tests
             Assert.Equal(-1, Get<ComboBox>("ownFlag").SelectedIndex);
             Assert.Equal(-1, Get<ComboBox>("ownFlag_Special2").SelectedIndex);
             Assert.False(Get<ComboBox>("ownFlag_Special1").Enabled);
+        }
+
+        [Fact]
+        public void PresetsFillTheEnemyWhateverTheTypeBefore()
+        {
+            var presets = new[] {
+                Tuple.Create("lightWarpButton", "6000", 0, 1),
+                Tuple.Create("smallWarpButton", "12300", 0, 2),
+                Tuple.Create("mediumWarpButton", "19600", 0, 2),
+                Tuple.Create("largeWarpButton", "28800", 0, 3),
+                Tuple.Create("mainWarpButton", "45000", 0, 4),
+                Tuple.Create("planetButton", "30400", 0, -1),
+                Tuple.Create("fortressButton", "108500", 1, -1),
+                Tuple.Create("centerFortressButton", "171000", 2, -1),
+            };
+            foreach (var preset in presets)
+            {
+                Pick("enemyType", 4);
+                Click(preset.Item1);
+                Assert.Equal(preset.Item2, Text("enemyFleet_Tonnage"));
+                Assert.Equal(preset.Item3, Get<ComboBox>("enemyType").SelectedIndex);
+                Assert.Equal(preset.Item4, Get<ComboBox>("enemyFlag").SelectedIndex);
+            }
         }
 
         private void FlagshipWith(int special1, int special2)
