@@ -476,6 +476,7 @@ namespace FightSim
       mainWarpButton.Enabled = enable;
       fortressButton.Enabled = enable;
       planetButton.Enabled = enable;
+      centerFortressButton.Enabled = enable;
       ammoFighter_Type.Enabled = enable;
       ammoFrigate_Type.Enabled = enable;
       ammoCruiser_Type.Enabled = enable;
@@ -675,7 +676,7 @@ namespace FightSim
       {
         // Empty or destroyed slots are skipped, so no armor goes below the value dealt to living
         // ships.
-        if (enemyFleetType[d].SelectedIndex != -1 && enemyFleetCurrentArmor[d] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], ShipType[enemyFleetType[d].SelectedIndex]))
+        if (enemyFleetType[d].SelectedIndex != -1 && enemyFleetCurrentArmor[d] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], Archans ? AngelShipType[enemyFleetType[d].SelectedIndex] : ShipType[enemyFleetType[d].SelectedIndex]))
         {
           Attack(true, FlagshipSpecialDamage[type], 20, FlagshipType, d, enemyFleetType[d].SelectedIndex);
         }

@@ -95,14 +95,14 @@ namespace FightSim {
 					if (this.commArmorPot.Checked && type != (int)FlagshipType)
 						ship *= 2;
 				} else {
-					// Index 1 doubles armor, index 3 triples it, and index 2 quadruples it. Attack
-					// maps indices 2 and 3 the other way.
+					// Index 1 doubles armor, index 3 quadruples it, and index 2 triples it, as
+					// attack does.
 					if (this.enemyType.SelectedIndex == 1)
 						ship *= 2;
 					else if (this.enemyType.SelectedIndex == 3)
-						ship *= 3;
-					else if (this.enemyType.SelectedIndex == 2)
 						ship *= 4;
+					else if (this.enemyType.SelectedIndex == 2)
+						ship *= 3;
 				}
 			}
 			return ship;
@@ -160,9 +160,8 @@ namespace FightSim {
 			if (IsPlayer) {
 				ShipClass target;
 
-				target = ShipType[targetType];
-				// A flagship target matches no case here, so ship stays 0 and only the flat and
-				// skill bonuses below are counted.
+				target = (Archans && targetType != (int)FlagshipType) ? AngelShipType[targetType] : ShipType[targetType];
+				// A flagship target keeps its base attack, as no weapon tech is tied to flagships.
 				switch (target) {
 				case ShipClass.Fighter:
 					ship = attackerShip * (1 + (float)this.tech_LightWeapon.Value * 0.02f);
@@ -175,6 +174,9 @@ namespace FightSim {
 					break;
 				case ShipClass.Battleship:
 					ship = attackerShip * (1 + (float)this.tech_HeavyWeapon.Value * 0.075f);
+					break;
+				case ShipClass.Flagship:
+					ship = attackerShip;
 					break;
 				}
 

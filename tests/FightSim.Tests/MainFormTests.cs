@@ -66,6 +66,16 @@ namespace FightSim.Tests
             return Get<Control>(name).Text;
         }
 
+        private string Report
+        {
+            get { return Text("resultBox"); }
+        }
+
+        private static int Count(string text, string part)
+        {
+            return text.Split(new[] { part }, StringSplitOptions.None).Length - 1;
+        }
+
         [Fact]
         public void StartsWithNormalEnemyEmptyCountsAndReadableButtons()
         {
@@ -143,6 +153,53 @@ namespace FightSim.Tests
             Assert.False(Get<ComboBox>("ownFlag_Special1").Enabled);
         }
 
+        /// <summary>
+        /// One Dreadnought against Knights: the report's per-ship figures for both sides.
+        /// </summary>
+        private string DreadnoughtRound(int enemyType)
+        {
+            Pick("enemyType", enemyType);
+            OwnRow(1, 10, 1);
+            EnemyRow(1, 9, 1000);
+            Click("button_FightOne");
+            string report = Report;
+            Click("button_Reset");
+            return report;
+        }
+
+        [Fact]
+        public void CommanderAmmoTechAndElixirsChangeDamageAndArmor()
+        {
+            Set("commMilitary", 25);
+            Pick("commSkill1_Type", 10);
+            Set("commSkill1_Count", 10);
+            Set("tech_HeavyWeapon", 4);
+            Set("tech_HeavyArmor", 3);
+            Pick("ammoBattleship_Type", 1);
+            Get<CheckBox>("commAttackPot").Checked = true;
+            Get<CheckBox>("commArmorPot").Checked = true;
+
+            // 600 * 1.3 + 2 + 600 * 12.5% = 857, * 1.2 ammo, * 2 elixir; armor (4500 + 100 + 90) * 2.
+            int[] multiplier = { 1, 2, 3, 4 };
+            for (int type = 0; type < 4; type++)
+            {
+                string report = DreadnoughtRound(type);
+                Assert.Contains(string.Format("Player's Dreadnought ships deal 2056 to Enemy's Knight ships that has {0} armor.", 4000 * multiplier[type]), report);
+                Assert.Contains(string.Format("Enemy's Knight ships deal {0} to Player's Dreadnought ships that has 9380 armor.", 198 * multiplier[type]), report);
+            }
+        }
+
+        [Fact]
+        public void WeaponTechFollowsTheArchansShipClass()
+        {
+            Set("tech_SmallWeapon", 10);
+            Pick("enemyType", 4);
+            OwnRow(1, 3, 1);
+            EnemyRow(1, 1, 10);
+            Click("button_FightOne");
+            Assert.Contains("Player's Tempest ships deal 65 to Enemy's Zealot ships that has 12500 armor.", Report);
+        }
+
         [Fact]
         public void PresetsFillTheEnemyWhateverTheTypeBefore()
         {
@@ -166,6 +223,41 @@ namespace FightSim.Tests
             }
         }
 
+        [Fact]
+        public void FightOneRoundLocksTheSetupAndGoesOn()
+        {
+            OwnRow(1, 9, 100);
+            EnemyRow(1, 0, 100);
+            Click("button_FightOne");
+
+            Assert.Contains("*********ROUND 1*********", Report);
+            Assert.Contains("Enemy's Fleet 0, lost 8 ships and now has 92 ships.", Report);
+            Assert.Equal("92", Text("enemyFleet_Current1"));
+            Assert.False(Get<ComboBox>("ownFleet_Type1").Enabled);
+            Assert.False(Get<ComboBox>("enemyType").Enabled);
+            Assert.False(Get<Button>("centerFortressButton").Enabled);
+            Assert.True(Get<Button>("button_Reset").Enabled);
+
+            Click("button_FightOne");
+            Assert.Contains("*********ROUND 2*********", Report);
+            Assert.Contains("Enemy's Fleet 0, lost 8 ships and now has 84 ships.", Report);
+            Assert.DoesNotContain("ROUND 3", Report);
+            Assert.DoesNotContain("Win.", Report);
+        }
+
+        [Fact]
+        public void FightAllRunsToAWinnerAndHitsTheFlagship()
+        {
+            OwnRow(1, 7, 100);
+            Click("lightWarpButton");
+            Click("button_FightAll");
+
+            Assert.Contains("Player's Fleet 0 attacks Enemy's Flagship.", Report);
+            Assert.Contains("Enemy's Flagship lost 15000 armor, and have 0 left.", Report);
+            Assert.Equal(1, Count(Report, "------Player Win.------") + Count(Report, "------Enemy Win.------"));
+            Assert.True(Get<ComboBox>("ownFleet_Type1").Enabled);
+        }
+
         private void FlagshipWith(int special1, int special2)
         {
             Pick("ownFlag", 3);
@@ -173,6 +265,87 @@ namespace FightSim.Tests
             Pick("ownFlag_Special1", special1);
             if (special2 != -1)
                 Pick("ownFlag_Special2", special2);
+        }
+
+        /// <summary>
+        /// The report lines of every use of a special, from its trigger line to its end line.
+        /// </summary>
+        private string Uses(string special)
+        {
+            string[] parts = Report.Split(new[] { ">> Player's Flagship trigger " + special }, StringSplitOptions.None);
+            return string.Join("", parts.Skip(1).Select(p => p.Substring(0, p.IndexOf(">> End of " + special))));
+        }
+
+        [Fact]
+        public void ClassSpecialsHitTheirClassOnOddRounds()
+        {
+            FlagshipWith(0, -1);
+            OwnRow(1, 0, 1);
+            EnemyRow(1, 0, 100);
+            EnemyRow(2, 3, 100);
+            for (int round = 0; round < 3; round++)
+                Click("button_FightOne");
+
+            Assert.Equal(2, Count(Uses("Barrage"), "Player's Flagship attacks Enemy's Fleet 0."));
+            Assert.DoesNotContain("Fleet 1", Uses("Barrage"));
+        }
+
+        [Fact]
+        public void ClassSpecialsHitArchansByTheirOwnClass()
+        {
+            FlagshipWith(2, 0);
+            Pick("enemyType", 4);
+            EnemyRow(1, 0, 10);
+            EnemyRow(2, 1, 10);
+            EnemyRow(3, 2, 10);
+            Click("button_FightOne");
+
+            Assert.Contains("Player's Flagship attacks Enemy's Fleet 0.", Uses("Barrage"));
+            Assert.DoesNotContain("Fleet 1", Uses("Barrage") + Uses("Laser Web"));
+            Assert.DoesNotContain("Fleet 2", Uses("Barrage"));
+            Assert.Contains("Player's Flagship attacks Enemy's Fleet 2.", Uses("Laser Web"));
+            Assert.DoesNotContain("Fleet 0", Uses("Laser Web"));
+        }
+
+        [Fact]
+        public void NukeOnlyInRoundOneAndDoomsdayEveryFifthRound()
+        {
+            FlagshipWith(7, 11);
+            OwnRow(1, 0, 1);
+            EnemyRow(1, 11, 100);
+            for (int round = 0; round < 6; round++)
+                Click("button_FightOne");
+
+            Assert.Equal(1, Count(Report, "trigger Nuke Ambush"));
+            Assert.Equal(2, Count(Report, "trigger Doomsday"));
+            Assert.Contains("Player's Flagship attacks Enemy's Fleet 0.", Uses("Nuke Ambush"));
+        }
+
+        [Fact]
+        public void DeflectiveForceFieldHalvesTheRoundsDamageAndOthersAreReported()
+        {
+            FlagshipWith(8, 4);
+            EnemyRow(1, 0, 100);
+            Click("button_FightOne");
+
+            Assert.Contains(">> Flagship use Deflective Force Field, reducing incoming attack by 50%.", Report);
+            Assert.Contains("+++ Using unsupported flagship special : Shield.", Report);
+            // 100 Winds deal 18 each to a flagship: 1800, halved.
+            Assert.Contains("Enemy's Fleet 0 attacks Player's Flagship." + Environment.NewLine + "Damage Dealt : 900.", Report);
+        }
+
+        [Fact]
+        public void ResetEndsTheFightWithNoWinner()
+        {
+            OwnRow(1, 0, 10);
+            EnemyRow(1, 0, 10);
+            Click("button_FightOne");
+            Click("button_Reset");
+
+            Assert.DoesNotContain("Win.", Report);
+            Assert.True(Get<ComboBox>("ownFleet_Type1").Enabled);
+            Assert.True(Get<ComboBox>("enemyType").Enabled);
+            Assert.False(Get<Button>("button_Reset").Enabled);
         }
 
         [Fact]
