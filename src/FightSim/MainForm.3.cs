@@ -696,8 +696,8 @@ namespace FightSim
     /// </summary>
     private void DeflectiveForceField()
     {
-      // This scales the damage from every attack planned later in the round, the player's fleets
-      // as well as the enemy's, because damageModification is shared.
+      // This scales the damage from every enemy attack planned later in the round; PlanAttack
+      // leaves the player's attacks as they are.
       damageModification *= 0.5f;
       Repport(String.Format(">> Flagship use Deflective Force Field, reducing incoming attack by {0}%.", ((100f - (damageModification * 100f)).ToString())));
       return;
@@ -896,8 +896,8 @@ namespace FightSim
     }
 
     /// <summary>
-    /// Damage is per-ship attack times the number of ships still alive, scaled by this round's
-    /// modifier and truncated. For example 30 attack, 10 ships and a modifier of 0.5 give 150.
+    /// Damage is per-ship attack times the number of ships still alive; an enemy's is scaled by this
+    /// round's modifier and truncated. For example 30 attack, 10 ships and a modifier of 0.5 give 150.
     /// </summary>
     private void PlanAttack(bool IsPlayer, int FleetNumber, int AttackerType, int AttackerCount)
     {
@@ -909,14 +909,16 @@ namespace FightSim
         if (TarNum != 20)
         {
           damage = GetShipAttack(IsPlayer, AttackerType, TargetType) * AttackerCount;
-          // The cast truncates, so with a modifier of 0.25 an attack of 3 becomes 0.
-          damage = (int)(damageModification * damage);//modify our damage that dealt the next step
+          // The cast truncates, so with a modifier of 0.25 an enemy's attack of 3 becomes 0.
+          if (!IsPlayer)
+            damage = (int)(damageModification * damage);//modify the enemy's damage that dealt the next step
           Attack(IsPlayer, damage, FleetNumber, AttackerType, TarNum, TargetType);
         }
         else
         {
           damage += (GetShipAttack(IsPlayer, AttackerType, FlagshipType) * AttackerCount);
-          damage = (int)(damageModification * damage);//modify our damage that dealt the next step
+          if (!IsPlayer)
+            damage = (int)(damageModification * damage);//modify the enemy's damage that dealt the next step
           Attack(IsPlayer, damage, FleetNumber, AttackerType, TarNum, FlagshipType);
         }
 

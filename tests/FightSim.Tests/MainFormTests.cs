@@ -322,9 +322,10 @@ namespace FightSim.Tests
         }
 
         [Fact]
-        public void DeflectiveForceFieldHalvesTheRoundsDamageAndOthersAreReported()
+        public void DeflectiveForceFieldHalvesIncomingDamageAndOthersAreReported()
         {
             FlagshipWith(8, 4);
+            OwnRow(1, 9, 10);
             EnemyRow(1, 0, 100);
             Click("button_FightOne");
 
@@ -332,6 +333,8 @@ namespace FightSim.Tests
             Assert.Contains("+++ Using unsupported flagship special : Shield.", Report);
             // 100 Winds deal 18 each to a flagship: 1800, halved.
             Assert.Contains("Enemy's Fleet 0 attacks Player's Flagship." + Environment.NewLine + "Damage Dealt : 900.", Report);
+            // The player's own 10 Knights deal their full 32 each.
+            Assert.Contains("Player's Knight ships deal 32 to Enemy's Wind ships that has 400 armor." + Environment.NewLine + "Damage Dealt : 320.", Report);
         }
 
         [Fact]
