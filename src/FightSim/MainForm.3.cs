@@ -515,8 +515,8 @@ namespace FightSim
 
     /// <summary>
     /// Flagship options follow the selection. With no flagship they are off, and the second special
-    /// needs FlagSpecial for that flagship to be 2. FlagSpecial is indexed only after the -1 check
-    /// has short-circuited.
+    /// needs FlagSpecial for that flagship to be 2; a flagship without it drops the second special's
+    /// choice. FlagSpecial is indexed only after the -1 check has short-circuited.
     /// </summary>
     private void ActivateFlagSpecial(bool enable)
     {
@@ -525,6 +525,8 @@ namespace FightSim
       ownFlag_Special1.Enabled = enable && (ownFlag.SelectedIndex != -1);
       button_ownFlagSkillClear1.Enabled = enable && (ownFlag.SelectedIndex != -1);
       ownFlag_Special2.Enabled = (enable && (ownFlag.SelectedIndex != -1) && FlagSpecial[ownFlag.SelectedIndex] == 2);
+      if (enable && !ownFlag_Special2.Enabled)
+        ownFlag_Special2.SelectedIndex = -1;
       button_ownFlagSkillClear2.Enabled = (enable && (ownFlag.SelectedIndex != -1) && FlagSpecial[ownFlag.SelectedIndex] == 2);
     }
     #endregion

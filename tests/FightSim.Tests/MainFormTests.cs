@@ -147,6 +147,11 @@ namespace FightSim.Tests
             Assert.True(Get<ComboBox>("ownFlag_Special2").Enabled);
 
             Pick("ownFlag_Special2", 0);
+            // A flagship with one special does not keep the second slot's choice.
+            Pick("ownFlag", 0);
+            Assert.Equal(-1, Get<ComboBox>("ownFlag_Special2").SelectedIndex);
+            Pick("ownFlag", 3);
+            Pick("ownFlag_Special2", 0);
             Click("button_ownFlagClear");
             Assert.Equal(-1, Get<ComboBox>("ownFlag").SelectedIndex);
             Assert.Equal(-1, Get<ComboBox>("ownFlag_Special2").SelectedIndex);
