@@ -9,7 +9,7 @@ namespace FightSim
   {
     #region Suppliment
     /// <summary>
-    /// Preset for the enemy fleet. Slots 1-4 are filled with ControlSkillTonnage ships of type 0,
+    /// Preset for the enemy fleet. Slots 1-4 are filled with 200 ships of type 0,
     /// slots 5-10 come in pairs, and slots 11-20 are emptied so no earlier setup is left over.
     /// </summary>
     private void largeWarpButton_Click(object sender, EventArgs e)
@@ -19,10 +19,10 @@ namespace FightSim
       enemyFleet_Type2.SelectedIndex = 0;
       enemyFleet_Type3.SelectedIndex = 0;
       enemyFleet_Type4.SelectedIndex = 0;
-      enemyFleet_Count1.Value = ControlSkillTonnage;
-      enemyFleet_Count2.Value = ControlSkillTonnage;
-      enemyFleet_Count3.Value = ControlSkillTonnage;
-      enemyFleet_Count4.Value = ControlSkillTonnage;
+      enemyFleet_Count1.Value = 200;
+      enemyFleet_Count2.Value = 200;
+      enemyFleet_Count3.Value = 200;
+      enemyFleet_Count4.Value = 200;
       enemyFleet_Type5.SelectedIndex = 3;
       enemyFleet_Type6.SelectedIndex = 3;
       enemyFleet_Count5.Value = 100;
@@ -69,10 +69,10 @@ namespace FightSim
       enemyFleet_Type2.SelectedIndex = 0;
       enemyFleet_Type3.SelectedIndex = 0;
       enemyFleet_Type4.SelectedIndex = 0;
-      enemyFleet_Count1.Value = ControlSkillTonnage;
-      enemyFleet_Count2.Value = ControlSkillTonnage;
-      enemyFleet_Count3.Value = ControlSkillTonnage;
-      enemyFleet_Count4.Value = ControlSkillTonnage;
+      enemyFleet_Count1.Value = 200;
+      enemyFleet_Count2.Value = 200;
+      enemyFleet_Count3.Value = 200;
+      enemyFleet_Count4.Value = 200;
       enemyFleet_Type5.SelectedIndex = 5;
       enemyFleet_Type6.SelectedIndex = 5;
       enemyFleet_Count5.Value = 150;

@@ -852,7 +852,7 @@ namespace FightSim
 
                 });
             ownFlag_Special2.Location = new System.Drawing.Point(84, 668);
-            ownFlag_Special2.MaxDropDownItems = FlagshipType;
+            ownFlag_Special2.MaxDropDownItems = 12;
             ownFlag_Special2.Name = "ownFlag_Special2";
             ownFlag_Special2.Size = new System.Drawing.Size(212, 21);
             ownFlag_Special2.TabIndex = 8;
@@ -887,7 +887,7 @@ namespace FightSim
 
                 });
             ownFlag_Special1.Location = new System.Drawing.Point(84, 642);
-            ownFlag_Special1.MaxDropDownItems = FlagshipType;
+            ownFlag_Special1.MaxDropDownItems = 12;
             ownFlag_Special1.Name = "ownFlag_Special1";
             ownFlag_Special1.Size = new System.Drawing.Size(212, 21);
             ownFlag_Special1.TabIndex = 8;
@@ -939,7 +939,7 @@ namespace FightSim
 
                 });
             ownFlag.Location = new System.Drawing.Point(6, 564);
-            ownFlag.MaxDropDownItems = FlagshipType;
+            ownFlag.MaxDropDownItems = 12;
             ownFlag.Name = "ownFlag";
             ownFlag.Size = new System.Drawing.Size(290, 21);
             ownFlag.TabIndex = 6;
@@ -1401,7 +1401,7 @@ namespace FightSim
 "Aeris",
 
                 });
-            ownFleet_Type8.Location = new System.Drawing.Point(6, ControlSkillTonnage);
+            ownFleet_Type8.Location = new System.Drawing.Point(6, 200);
             ownFleet_Type8.MaxDropDownItems = 15;
             ownFleet_Type8.Name = "ownFleet_Type8";
             ownFleet_Type8.Size = new System.Drawing.Size(135, 21);
@@ -1410,7 +1410,7 @@ namespace FightSim
             //
             // ownFleet_Current8
             //
-            ownFleet_Current8.Location = new System.Drawing.Point(262, ControlSkillTonnage);
+            ownFleet_Current8.Location = new System.Drawing.Point(262, 200);
             ownFleet_Current8.Name = "ownFleet_Current8";
             ownFleet_Current8.ReadOnly = true;
             ownFleet_Current8.Size = new System.Drawing.Size(60, 20);
@@ -1812,7 +1812,7 @@ namespace FightSim
             //
             // ownFleet_Count8
             //
-            ownFleet_Count8.Location = new System.Drawing.Point(171, ControlSkillTonnage);
+            ownFleet_Count8.Location = new System.Drawing.Point(171, 200);
             ownFleet_Count8.Maximum = new decimal(new int[] {
 10000,
 0,
@@ -2363,7 +2363,7 @@ namespace FightSim
 "Ace",
 "Archans",});
             enemyType.Location = new System.Drawing.Point(6, 668);
-            enemyType.MaxDropDownItems = FlagshipType;
+            enemyType.MaxDropDownItems = 12;
             enemyType.Name = "enemyType";
             enemyType.Size = new System.Drawing.Size(315, 21);
             enemyType.TabIndex = 7;
@@ -2399,7 +2399,7 @@ namespace FightSim
 "Executionner",
 "Holy Avenger"});
             enemyFlag.Location = new System.Drawing.Point(33, 564);
-            enemyFlag.MaxDropDownItems = FlagshipType;
+            enemyFlag.MaxDropDownItems = 12;
             enemyFlag.Name = "enemyFlag";
             enemyFlag.Size = new System.Drawing.Size(290, 21);
             enemyFlag.TabIndex = 6;
@@ -2458,7 +2458,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type20.Location = new System.Drawing.Point(188, 512);
-            enemyFleet_Type20.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type20.MaxDropDownItems = 12;
             enemyFleet_Type20.Name = "enemyFleet_Type20";
             enemyFleet_Type20.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type20.TabIndex = 0;
@@ -2497,7 +2497,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type19.Location = new System.Drawing.Point(188, 486);
-            enemyFleet_Type19.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type19.MaxDropDownItems = 12;
             enemyFleet_Type19.Name = "enemyFleet_Type19";
             enemyFleet_Type19.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type19.TabIndex = 0;
@@ -2536,7 +2536,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type18.Location = new System.Drawing.Point(188, 460);
-            enemyFleet_Type18.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type18.MaxDropDownItems = 12;
             enemyFleet_Type18.Name = "enemyFleet_Type18";
             enemyFleet_Type18.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type18.TabIndex = 0;
@@ -2575,7 +2575,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type17.Location = new System.Drawing.Point(188, 434);
-            enemyFleet_Type17.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type17.MaxDropDownItems = 12;
             enemyFleet_Type17.Name = "enemyFleet_Type17";
             enemyFleet_Type17.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type17.TabIndex = 0;
@@ -2614,7 +2614,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type16.Location = new System.Drawing.Point(188, 408);
-            enemyFleet_Type16.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type16.MaxDropDownItems = 12;
             enemyFleet_Type16.Name = "enemyFleet_Type16";
             enemyFleet_Type16.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type16.TabIndex = 0;
@@ -2653,7 +2653,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type15.Location = new System.Drawing.Point(188, 382);
-            enemyFleet_Type15.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type15.MaxDropDownItems = 12;
             enemyFleet_Type15.Name = "enemyFleet_Type15";
             enemyFleet_Type15.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type15.TabIndex = 0;
@@ -2792,7 +2792,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type14.Location = new System.Drawing.Point(188, 356);
-            enemyFleet_Type14.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type14.MaxDropDownItems = 12;
             enemyFleet_Type14.Name = "enemyFleet_Type14";
             enemyFleet_Type14.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type14.TabIndex = 0;
@@ -2827,7 +2827,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type13.Location = new System.Drawing.Point(188, 330);
-            enemyFleet_Type13.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type13.MaxDropDownItems = 12;
             enemyFleet_Type13.Name = "enemyFleet_Type13";
             enemyFleet_Type13.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type13.TabIndex = 0;
@@ -2878,7 +2878,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type12.Location = new System.Drawing.Point(188, 304);
-            enemyFleet_Type12.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type12.MaxDropDownItems = 12;
             enemyFleet_Type12.Name = "enemyFleet_Type12";
             enemyFleet_Type12.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type12.TabIndex = 0;
@@ -2913,7 +2913,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type11.Location = new System.Drawing.Point(188, 278);
-            enemyFleet_Type11.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type11.MaxDropDownItems = 12;
             enemyFleet_Type11.Name = "enemyFleet_Type11";
             enemyFleet_Type11.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type11.TabIndex = 0;
@@ -2948,7 +2948,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type10.Location = new System.Drawing.Point(188, 252);
-            enemyFleet_Type10.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type10.MaxDropDownItems = 12;
             enemyFleet_Type10.Name = "enemyFleet_Type10";
             enemyFleet_Type10.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type10.TabIndex = 0;
@@ -2992,7 +2992,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type9.Location = new System.Drawing.Point(188, 226);
-            enemyFleet_Type9.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type9.MaxDropDownItems = 12;
             enemyFleet_Type9.Name = "enemyFleet_Type9";
             enemyFleet_Type9.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type9.TabIndex = 0;
@@ -3044,8 +3044,8 @@ namespace FightSim
 "Aeris",
 
                 });
-            enemyFleet_Type8.Location = new System.Drawing.Point(188, ControlSkillTonnage);
-            enemyFleet_Type8.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type8.Location = new System.Drawing.Point(188, 200);
+            enemyFleet_Type8.MaxDropDownItems = 12;
             enemyFleet_Type8.Name = "enemyFleet_Type8";
             enemyFleet_Type8.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type8.TabIndex = 0;
@@ -3062,7 +3062,7 @@ namespace FightSim
             //
             // enemyFleet_Current8
             //
-            enemyFleet_Current8.Location = new System.Drawing.Point(7, ControlSkillTonnage);
+            enemyFleet_Current8.Location = new System.Drawing.Point(7, 200);
             enemyFleet_Current8.Name = "enemyFleet_Current8";
             enemyFleet_Current8.ReadOnly = true;
             enemyFleet_Current8.Size = new System.Drawing.Size(60, 20);
@@ -3098,7 +3098,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type7.Location = new System.Drawing.Point(188, 174);
-            enemyFleet_Type7.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type7.MaxDropDownItems = 12;
             enemyFleet_Type7.Name = "enemyFleet_Type7";
             enemyFleet_Type7.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type7.TabIndex = 0;
@@ -3151,7 +3151,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type6.Location = new System.Drawing.Point(188, 148);
-            enemyFleet_Type6.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type6.MaxDropDownItems = 12;
             enemyFleet_Type6.Name = "enemyFleet_Type6";
             enemyFleet_Type6.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type6.TabIndex = 0;
@@ -3222,7 +3222,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type5.Location = new System.Drawing.Point(188, 122);
-            enemyFleet_Type5.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type5.MaxDropDownItems = 12;
             enemyFleet_Type5.Name = "enemyFleet_Type5";
             enemyFleet_Type5.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type5.TabIndex = 0;
@@ -3327,7 +3327,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type4.Location = new System.Drawing.Point(188, 96);
-            enemyFleet_Type4.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type4.MaxDropDownItems = 12;
             enemyFleet_Type4.Name = "enemyFleet_Type4";
             enemyFleet_Type4.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type4.TabIndex = 0;
@@ -3432,7 +3432,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type3.Location = new System.Drawing.Point(188, 70);
-            enemyFleet_Type3.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type3.MaxDropDownItems = 12;
             enemyFleet_Type3.Name = "enemyFleet_Type3";
             enemyFleet_Type3.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type3.TabIndex = 0;
@@ -3537,7 +3537,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type2.Location = new System.Drawing.Point(188, 44);
-            enemyFleet_Type2.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type2.MaxDropDownItems = 12;
             enemyFleet_Type2.Name = "enemyFleet_Type2";
             enemyFleet_Type2.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type2.TabIndex = 0;
@@ -3545,7 +3545,7 @@ namespace FightSim
             //
             // enemyFleet_Count8
             //
-            enemyFleet_Count8.Location = new System.Drawing.Point(95, ControlSkillTonnage);
+            enemyFleet_Count8.Location = new System.Drawing.Point(95, 200);
             enemyFleet_Count8.Maximum = new decimal(new int[] {
 10000,
 0,
@@ -3642,7 +3642,7 @@ namespace FightSim
 
                 });
             enemyFleet_Type1.Location = new System.Drawing.Point(188, 18);
-            enemyFleet_Type1.MaxDropDownItems = FlagshipType;
+            enemyFleet_Type1.MaxDropDownItems = 12;
             enemyFleet_Type1.Name = "enemyFleet_Type1";
             enemyFleet_Type1.Size = new System.Drawing.Size(135, 21);
             enemyFleet_Type1.TabIndex = 0;
@@ -3910,7 +3910,7 @@ namespace FightSim
             commArmorPot.Location = new System.Drawing.Point(173, 176);
             commArmorPot.Name = "commArmorPot";
             commArmorPot.Size = new System.Drawing.Size(93, 17);
-            commArmorPot.TabIndex = FlagshipType;
+            commArmorPot.TabIndex = 12;
             commArmorPot.Text = "Guardian Elixir";
             commArmorPot.UseVisualStyleBackColor = false;
             //
@@ -4030,7 +4030,7 @@ namespace FightSim
             //
             label73.AutoSize = true;
             label73.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            label73.Location = new System.Drawing.Point(FlagshipType, 151);
+            label73.Location = new System.Drawing.Point(12, 151);
             label73.Name = "label73";
             label73.Size = new System.Drawing.Size(35, 13);
             label73.TabIndex = 4;
@@ -4040,7 +4040,7 @@ namespace FightSim
             //
             label72.AutoSize = true;
             label72.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            label72.Location = new System.Drawing.Point(FlagshipType, 125);
+            label72.Location = new System.Drawing.Point(12, 125);
             label72.Name = "label72";
             label72.Size = new System.Drawing.Size(35, 13);
             label72.TabIndex = 4;
@@ -4050,7 +4050,7 @@ namespace FightSim
             //
             label71.AutoSize = true;
             label71.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            label71.Location = new System.Drawing.Point(FlagshipType, 99);
+            label71.Location = new System.Drawing.Point(12, 99);
             label71.Name = "label71";
             label71.Size = new System.Drawing.Size(35, 13);
             label71.TabIndex = 4;
@@ -4060,7 +4060,7 @@ namespace FightSim
             //
             label70.AutoSize = true;
             label70.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            label70.Location = new System.Drawing.Point(FlagshipType, 73);
+            label70.Location = new System.Drawing.Point(12, 73);
             label70.Name = "label70";
             label70.Size = new System.Drawing.Size(35, 13);
             label70.TabIndex = 4;
@@ -4070,7 +4070,7 @@ namespace FightSim
             //
             label63.AutoSize = true;
             label63.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            label63.Location = new System.Drawing.Point(FlagshipType, 47);
+            label63.Location = new System.Drawing.Point(12, 47);
             label63.Name = "label63";
             label63.Size = new System.Drawing.Size(59, 13);
             label63.TabIndex = 4;
@@ -4080,7 +4080,7 @@ namespace FightSim
             //
             label62.AutoSize = true;
             label62.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            label62.Location = new System.Drawing.Point(FlagshipType, 21);
+            label62.Location = new System.Drawing.Point(12, 21);
             label62.Name = "label62";
             label62.Size = new System.Drawing.Size(39, 13);
             label62.TabIndex = 4;
@@ -4359,9 +4359,9 @@ namespace FightSim
             //
             // tech_HeavyArmor
             //
-            tech_HeavyArmor.Location = new System.Drawing.Point(233, ControlSkillTonnage);
+            tech_HeavyArmor.Location = new System.Drawing.Point(233, 200);
             tech_HeavyArmor.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});
@@ -4373,7 +4373,7 @@ ControlSkillTonnage,
             //
             tech_HeavyWeapon.Location = new System.Drawing.Point(233, 96);
             tech_HeavyWeapon.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});
@@ -4465,7 +4465,7 @@ ControlSkillTonnage,
             //
             tech_LightArmor.Location = new System.Drawing.Point(233, 122);
             tech_LightArmor.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});
@@ -4477,7 +4477,7 @@ ControlSkillTonnage,
             //
             tech_LightWeapon.Location = new System.Drawing.Point(233, 18);
             tech_LightWeapon.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});
@@ -4489,7 +4489,7 @@ ControlSkillTonnage,
             //
             tech_SmallArmor.Location = new System.Drawing.Point(233, 148);
             tech_SmallArmor.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});
@@ -4501,7 +4501,7 @@ ControlSkillTonnage,
             //
             tech_MediumArmor.Location = new System.Drawing.Point(233, 174);
             tech_MediumArmor.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});
@@ -4513,7 +4513,7 @@ ControlSkillTonnage,
             //
             tech_SmallWeapon.Location = new System.Drawing.Point(233, 44);
             tech_SmallWeapon.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});
@@ -4525,7 +4525,7 @@ ControlSkillTonnage,
             //
             tech_MediumWeapon.Location = new System.Drawing.Point(233, 70);
             tech_MediumWeapon.Maximum = new decimal(new int[] {
-ControlSkillTonnage,
+200,
 0,
 0,
 0});

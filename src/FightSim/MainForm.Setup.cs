@@ -232,20 +232,20 @@ namespace FightSim
 
 		/// <summary>
 		/// Commander tonnage limit: a fixed base, plus a share per leadership point, plus a share
-		/// per point in each skill slot whose chosen skill is FlagshipType.
+		/// per point in each skill slot whose chosen skill is Control.
 		/// </summary>
 		private int GetMaxTonnage()
 		{
 			// Base limit with no leadership and no matching skill. Example: leadership 2 and one
-			// FlagshipType slot at 3 gives 20000 + 2*LeadershipTonnage + 3*ControlSkillTonnage.
+			// Control slot at 3 gives 20000 + 2*LeadershipTonnage + 3*ControlSkillTonnage.
 			int maxTonnage = 20000;
 			maxTonnage += Convert.ToInt32(commLeader.Value) * LeadershipTonnage;
 			// The 4 must match the number of skill slots in commSkillType and commSkillCount.
 			for(int i=0;i<4;i++)
 			{
-				// Only slots set to FlagshipType raise the limit. An empty slot (-1) or any other
+				// Only slots set to Control raise the limit. An empty slot (-1) or any other
 				// skill adds nothing, whatever its count. Two slots with that skill both count.
-				if(commSkillType[i].SelectedIndex != -1 && commSkillType[i].SelectedIndex == FlagshipType)
+				if(commSkillType[i].SelectedIndex == (int)Skill.Control)
 				{
 					maxTonnage += Convert.ToInt32(commSkillCount[i].Value) * ControlSkillTonnage;
 				}
@@ -774,10 +774,10 @@ namespace FightSim
 			enemyFleet_Type10.SelectedIndex=3;
 			enemyFleet_Type11.SelectedIndex=3;
 			enemyFleet_Type12.SelectedIndex=3;
-			enemyFleet_Count9.Value=ControlSkillTonnage;
-			enemyFleet_Count10.Value=ControlSkillTonnage;
-			enemyFleet_Count11.Value=ControlSkillTonnage;
-			enemyFleet_Count12.Value=ControlSkillTonnage;
+			enemyFleet_Count9.Value=200;
+			enemyFleet_Count10.Value=200;
+			enemyFleet_Count11.Value=200;
+			enemyFleet_Count12.Value=200;
 			enemyFleet_Type13.SelectedIndex=8;
 			enemyFleet_Type14.SelectedIndex=8;
 			enemyFleet_Count13.Value=300;
@@ -811,14 +811,14 @@ namespace FightSim
 			enemyFleet_Type6.SelectedIndex=1;
 			enemyFleet_Type7.SelectedIndex=1;
 			enemyFleet_Type8.SelectedIndex=1;
-			enemyFleet_Count1.Value=ControlSkillTonnage;
-			enemyFleet_Count2.Value=ControlSkillTonnage;
-			enemyFleet_Count3.Value=ControlSkillTonnage;
-			enemyFleet_Count4.Value=ControlSkillTonnage;
-			enemyFleet_Count5.Value=ControlSkillTonnage;
-			enemyFleet_Count6.Value=ControlSkillTonnage;
-			enemyFleet_Count7.Value=ControlSkillTonnage;
-			enemyFleet_Count8.Value=ControlSkillTonnage;
+			enemyFleet_Count1.Value=200;
+			enemyFleet_Count2.Value=200;
+			enemyFleet_Count3.Value=200;
+			enemyFleet_Count4.Value=200;
+			enemyFleet_Count5.Value=200;
+			enemyFleet_Count6.Value=200;
+			enemyFleet_Count7.Value=200;
+			enemyFleet_Count8.Value=200;
 			enemyFleet_Type9.SelectedIndex=3;
 			enemyFleet_Type10.SelectedIndex=3;
 			enemyFleet_Type11.SelectedIndex=3;

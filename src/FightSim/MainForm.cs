@@ -23,10 +23,9 @@ namespace FightSim {
         /// </summary>
         private const int FlagshipID = FleetCount;
         /// <summary>
-        /// This is derived from FleetCount: 20 - 8 = 12. Changing FleetCount also changes this
-        /// value, so a new FleetCount must be checked against whatever this is compared with.
+        /// The flagship's ship index in the tables of FightSim.cs, after the twelve regular ships.
         /// </summary>
-        private const int FlagshipType = FleetCount - 8;
+        private const int FlagshipType = 12;
         /// <summary>
         /// This matches the four commander skill rows added to commSkillType and commSkillCount in
         /// the constructor.
