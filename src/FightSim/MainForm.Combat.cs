@@ -14,7 +14,7 @@ namespace FightSim
     /// </summary>
     private void largeWarpButton_Click(object sender, EventArgs e)
     {
-      enemyType.SelectedIndex = 0;
+      enemyType.SelectedIndex = (int)EnemyType.Normal;
       enemyFleet_Type1.SelectedIndex = 0;
       enemyFleet_Type2.SelectedIndex = 0;
       enemyFleet_Type3.SelectedIndex = 0;
@@ -64,7 +64,7 @@ namespace FightSim
     /// </summary>
     private void mainWarpButton_Click(object sender, EventArgs e)
     {
-      enemyType.SelectedIndex = 0;
+      enemyType.SelectedIndex = (int)EnemyType.Normal;
       enemyFleet_Type1.SelectedIndex = 0;
       enemyFleet_Type2.SelectedIndex = 0;
       enemyFleet_Type3.SelectedIndex = 0;
@@ -520,14 +520,14 @@ namespace FightSim
     /// </summary>
     private void ActivateFlagSpecial(bool enable)
     {
-      ownFlag_Attack.Enabled = enable && (ownFlag.SelectedIndex != -1);
-      ownFlag_Armor.Enabled = enable && (ownFlag.SelectedIndex != -1);
-      ownFlag_Special1.Enabled = enable && (ownFlag.SelectedIndex != -1);
-      button_ownFlagSkillClear1.Enabled = enable && (ownFlag.SelectedIndex != -1);
-      ownFlag_Special2.Enabled = (enable && (ownFlag.SelectedIndex != -1) && FlagSpecial[ownFlag.SelectedIndex] == 2);
+      ownFlag_Attack.Enabled = enable && (ownFlag.SelectedIndex != InvalidSelection);
+      ownFlag_Armor.Enabled = enable && (ownFlag.SelectedIndex != InvalidSelection);
+      ownFlag_Special1.Enabled = enable && (ownFlag.SelectedIndex != InvalidSelection);
+      button_ownFlagSkillClear1.Enabled = enable && (ownFlag.SelectedIndex != InvalidSelection);
+      ownFlag_Special2.Enabled = (enable && (ownFlag.SelectedIndex != InvalidSelection) && FlagSpecial[ownFlag.SelectedIndex] == 2);
       if (enable && !ownFlag_Special2.Enabled)
         ownFlag_Special2.SelectedIndex = -1;
-      button_ownFlagSkillClear2.Enabled = (enable && (ownFlag.SelectedIndex != -1) && FlagSpecial[ownFlag.SelectedIndex] == 2);
+      button_ownFlagSkillClear2.Enabled = (enable && (ownFlag.SelectedIndex != InvalidSelection) && FlagSpecial[ownFlag.SelectedIndex] == 2);
     }
     #endregion
     /// <summary>
@@ -545,7 +545,7 @@ namespace FightSim
     #region The Combat segment
     /// <summary>
     /// Builds the per-slot armor lists the combat works on. Both lists hold 21 entries: slots 0-19
-    /// are fleet rows and index 20 is the flagship, which later code reaches as [20].
+    /// are fleet rows and index 20 is the flagship, which later code reaches as [FlagshipID].
     /// </summary>
     private void PreFight()
     {
@@ -560,9 +560,9 @@ namespace FightSim
       ownFleetCurrentArmor = new List<int>();
       enemyFleetCurrentArmor = new List<int>();
       // A slot with no type still gets a 0 entry so indices stay lined up with the 20 fleet rows.
-      for (int i = 0; i < 20; i++)
+      for (int i = 0; i < FleetCount; i++)
       {
-        if (ownFleetType[i].SelectedIndex != -1)
+        if (ownFleetType[i].SelectedIndex != InvalidSelection)
         {
           ownFleetCurrent[i].Text = ownFleetCount[i].Value.ToString();
           // Starting armor is count times armor per ship, for example 100 ships at 50 armor gives
@@ -574,7 +574,7 @@ namespace FightSim
           ownFleetCurrent[i].Text = "0";
           ownFleetCurrentArmor.Add(0);
         }
-        if (enemyFleetType[i].SelectedIndex != -1)
+        if (enemyFleetType[i].SelectedIndex != InvalidSelection)
         {
           enemyFleetCurrent[i].Text = enemyFleetCount[i].Value.ToString();
           enemyFleetCurrentArmor.Add((int)enemyFleetCount[i].Value * GetShipArmor(false, enemyFleetType[i].SelectedIndex));
@@ -606,51 +606,51 @@ namespace FightSim
       {
         switch (control.SelectedIndex)
         {
-          case -1: break;
+          case InvalidSelection: break;
 
-          // Cases 0-3 and 8 fire on odd rounds, case 7 only in round 1, and case 11 every fifth
-          // round starting at round 1.
-          case 0:
+          // Barrage to Artillery Diffusion and the field fire on odd rounds, Nuke Ambush only in
+          // round 1, and Doomsday every fifth round starting at round 1.
+          case (int)Equipment.Barrage:
             {
               if (RoundMod(2))
-                FlagshipSpecialAttack(0);
+                FlagshipSpecialAttack((int)Equipment.Barrage);
               break;
             }
-          case 1:
+          case (int)Equipment.CannonFormation:
             {
               if (RoundMod(2))
-                FlagshipSpecialAttack(1);
+                FlagshipSpecialAttack((int)Equipment.CannonFormation);
               break;
             }
-          case 2:
+          case (int)Equipment.LaserWeb:
             {
               if (RoundMod(2))
-                FlagshipSpecialAttack(2);
+                FlagshipSpecialAttack((int)Equipment.LaserWeb);
               break;
             }
-          case 3:
+          case (int)Equipment.ArtilleryDiffusion:
             {
               if (RoundMod(2))
-                FlagshipSpecialAttack(3);
+                FlagshipSpecialAttack((int)Equipment.ArtilleryDiffusion);
               break;
             }
-          case 7:
+          case (int)Equipment.NukeAmbush:
             {
               if (Round == 1)
-                FlagshipSpecialAttack(7);
+                FlagshipSpecialAttack((int)Equipment.NukeAmbush);
               break;
             }
 
-          case 8:
+          case (int)Equipment.DeflectiveForceField:
             {
               if (RoundMod(2))
                 DeflectiveForceField();
               break;
             }
-          case 11:
+          case (int)Equipment.Doomsday:
             {
               if (RoundMod(5))
-                FlagshipSpecialAttack(11);
+                FlagshipSpecialAttack((int)Equipment.Doomsday);
               break;
             }
           // Any other index is only reported and has no effect on the fight.
@@ -665,8 +665,8 @@ namespace FightSim
 
     /// <summary>
     /// Deals the special's fixed damage to every living enemy slot whose ship class matches the
-    /// special's target flags. 20 is passed as the attacker slot so the report shows the flagship
-    /// as the source.
+    /// special's target flags. FlagshipID is passed as the attacker slot so the report shows the
+    /// flagship as the source.
     /// </summary>
     private void FlagshipSpecialAttack(int type)
     {
@@ -674,19 +674,19 @@ namespace FightSim
       Repport(String.Format(">> {0} Damage to all Enemy's {1}", FlagshipSpecialDamage[type].ToString(), FlagshipSpecialTargetName[type]));
 
       //enemyfleet
-      for (int d = 0; d < 20; d++)
+      for (int d = 0; d < FleetCount; d++)
       {
         // Empty or destroyed slots are skipped, so no armor goes below the value dealt to living
         // ships.
-        if (enemyFleetType[d].SelectedIndex != -1 && enemyFleetCurrentArmor[d] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], Archans ? AngelShipType[enemyFleetType[d].SelectedIndex] : ShipType[enemyFleetType[d].SelectedIndex]))
+        if (enemyFleetType[d].SelectedIndex != InvalidSelection && enemyFleetCurrentArmor[d] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], Archans ? AngelShipType[enemyFleetType[d].SelectedIndex] : ShipType[enemyFleetType[d].SelectedIndex]))
         {
-          Attack(true, FlagshipSpecialDamage[type], 20, FlagshipType, d, enemyFleetType[d].SelectedIndex);
+          Attack(true, FlagshipSpecialDamage[type], FlagshipID, FlagshipType, d, enemyFleetType[d].SelectedIndex);
         }
       }
       //enemyFlag
-      if (enemyFlag.SelectedIndex != -1 && enemyFleetCurrentArmor[20] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], ShipClass.Flagship))
+      if (enemyFlag.SelectedIndex != InvalidSelection && enemyFleetCurrentArmor[FlagshipID] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], ShipClass.Flagship))
       {
-        Attack(true, FlagshipSpecialDamage[type], 20, FlagshipType, 20, FlagshipType);
+        Attack(true, FlagshipSpecialDamage[type], FlagshipID, FlagshipType, FlagshipID, FlagshipType);
       }
       Repport(String.Format(">> End of {0}", FlagshipSpecialName[type]));
       return;
@@ -723,36 +723,36 @@ namespace FightSim
         bool IsPlayer = true;
         // Fleets attack in slot order and damage takes effect at once, so a target destroyed by an
         // earlier slot is skipped when later slots look for a target.
-        for (int d = 0; d < 20; d++)
+        for (int d = 0; d < FleetCount; d++)
         {
-          if (ownFleetType[d].SelectedIndex != -1 && Convert.ToInt32(ownFleetCurrent[d].Text) > 0)
+          if (ownFleetType[d].SelectedIndex != InvalidSelection && Convert.ToInt32(ownFleetCurrent[d].Text) > 0)
           {
             PlanAttack(IsPlayer, d, ownFleetType[d].SelectedIndex, Convert.ToInt32(ownFleetCurrent[d].Text));
           }
         }
-        // The flagship attacks as a single unit of FlagshipType from slot 20.
+        // The flagship attacks as a single unit of FlagshipType from slot FlagshipID.
         if (Convert.ToInt32(ownFlag_Current.Text) > 0)
         {
-          PlanAttack(IsPlayer, 20, FlagshipType, 1);
+          PlanAttack(IsPlayer, FlagshipID, FlagshipType, 1);
         }
         // Enemy attacks are resolved after the player's, using the player's armor as already
         // reduced by enemy specials only. Enemy ships killed this round do not attack.
         IsPlayer = false;
-        for (int d = 0; d < 20; d++)
+        for (int d = 0; d < FleetCount; d++)
         {
-          if (enemyFleetType[d].SelectedIndex != -1 && Convert.ToInt32(enemyFleetCurrent[d].Text) > 0)
+          if (enemyFleetType[d].SelectedIndex != InvalidSelection && Convert.ToInt32(enemyFleetCurrent[d].Text) > 0)
           {
             PlanAttack(IsPlayer, d, enemyFleetType[d].SelectedIndex, Convert.ToInt32(enemyFleetCurrent[d].Text));
           }
         }
         if (Convert.ToInt32(enemyFlag_Current.Text) > 0)
         {
-          PlanAttack(IsPlayer, 20, FlagshipType, 1);
+          PlanAttack(IsPlayer, FlagshipID, FlagshipType, 1);
         }
 
-        for (int d = 0; d < 20; d++)
+        for (int d = 0; d < FleetCount; d++)
         {
-          if (ownFleetType[d].SelectedIndex != -1)
+          if (ownFleetType[d].SelectedIndex != InvalidSelection)
           {
             // Ships left is total remaining armor over one ship's armor, rounded up, so a damaged
             // ship still counts: 250 armor with 100 per ship gives 3 ships. Only losses are
@@ -767,7 +767,7 @@ namespace FightSim
           }
         }
         // For the flagship the label holds armor, not a ship count, so it is compared directly.
-        int newOwnFlagArmor = ownFleetCurrentArmor[20];
+        int newOwnFlagArmor = ownFleetCurrentArmor[FlagshipID];
         int oldOwnFlagArmor = Convert.ToInt32(ownFlag_Current.Text);
         if (newOwnFlagArmor < oldOwnFlagArmor)
         {
@@ -775,9 +775,9 @@ namespace FightSim
           ownFlag_Current.Text = newOwnFlagArmor.ToString();
         }
 
-        for (int d = 0; d < 20; d++)
+        for (int d = 0; d < FleetCount; d++)
         {
-          if (enemyFleetType[d].SelectedIndex != -1)
+          if (enemyFleetType[d].SelectedIndex != InvalidSelection)
           {
             int newAmount = (int)Math.Ceiling((float)enemyFleetCurrentArmor[d] / (float)GetShipArmor(false, enemyFleetType[d].SelectedIndex));
             int oldAmount = Convert.ToInt32(enemyFleetCurrent[d].Text);
@@ -788,7 +788,7 @@ namespace FightSim
             }
           }
         }
-        newOwnFlagArmor = enemyFleetCurrentArmor[20];
+        newOwnFlagArmor = enemyFleetCurrentArmor[FlagshipID];
         oldOwnFlagArmor = Convert.ToInt32(enemyFlag_Current.Text);
         if (newOwnFlagArmor < oldOwnFlagArmor)
         {
@@ -851,10 +851,10 @@ namespace FightSim
       else { targetfleet = ownFleetType; targetCurrentArmor = ownFleetCurrentArmor; }
       int CurTarArmor = 0;
       int Attack = 0;
-      for (int i = 0; i < 20; i++)
+      for (int i = 0; i < FleetCount; i++)
       {
         int calcAttack = 0;
-        if (targetfleet[i].SelectedIndex != -1 && targetCurrentArmor[i] > 0)
+        if (targetfleet[i].SelectedIndex != InvalidSelection && targetCurrentArmor[i] > 0)
         {
           //loop through every target ship, find the highest attack
           calcAttack = GetShipAttack(IsPlayer, type, targetfleet[i].SelectedIndex);
@@ -879,14 +879,14 @@ namespace FightSim
       }
       // The flagship takes over only when it is hit strictly harder than the best fleet slot. Even
       // with no fleet slots left, it is chosen only if the attack against it is above 0.
-      if (Attack < GetShipAttack(IsPlayer, type, FlagshipType) && targetCurrentArmor[20] > 0)
-        targetNumber = 20;//target flagship if it is alive and the current attack is lower than against the flagship
+      if (Attack < GetShipAttack(IsPlayer, type, FlagshipType) && targetCurrentArmor[FlagshipID] > 0)
+        targetNumber = FlagshipID;//target flagship if it is alive and the current attack is lower than against the flagship
 
-      // This check repeats the armor test so slot 20 is never returned with a target type while
-      // dead.
+      // This check repeats the armor test so slot FlagshipID is never returned with a target type
+      // while dead.
       if (targetNumber != -1 && targetCurrentArmor[targetNumber] > 0)
       {
-        if (targetNumber != 20)
+        if (targetNumber != FlagshipID)
           targetType = targetfleet[targetNumber].SelectedIndex;
         else
           targetType = FlagshipType;
@@ -908,7 +908,7 @@ namespace FightSim
       int damage = 0;
       if (TarNum != -1)
       {
-        if (TarNum != 20)
+        if (TarNum != FlagshipID)
         {
           damage = GetShipAttack(IsPlayer, AttackerType, TargetType) * AttackerCount;
           // The cast truncates, so with a modifier of 0.25 an enemy's attack of 3 becomes 0.

@@ -13,10 +13,10 @@ namespace FightSim {
 					armorT = 0;
 				armor = armorT;
 
-				// Index 20 is logged as the flagship on either side; any other index is logged as
-				// a numbered fleet.
-				if (attacker != 20) {
-					if (target != 20) {
+				// Index FlagshipID is logged as the flagship on either side; any other index is
+				// logged as a numbered fleet.
+				if (attacker != FlagshipID) {
+					if (target != FlagshipID) {
 						Repport(string.Format("{0}'s Fleet {1} attacks {2}'s Fleet {3}.", attackerName, attacker, defenderName, target));
 						Repport(string.Format("{0}'s {1} ships deal {2} to {3}'s {4} ships that has {5} armor.", attackerName, attackerShipName, attackerDamageSingle, defenderName, targetShipName, targetArmorSingle));
 						Repport(string.Format("Damage Dealt : {0}.", damage));
@@ -25,7 +25,7 @@ namespace FightSim {
 						Repport(string.Format("Damage Dealt : {0}.", damage));
 					}
 				} else {
-					if (target != 20) {
+					if (target != FlagshipID) {
 						Repport(string.Format("{0}'s Flagship attacks {1}'s Fleet {2}.", attackerName, defenderName, target));
 						Repport(string.Format("Damage Dealt : {0}.", damage));
 					} else {
@@ -71,7 +71,7 @@ namespace FightSim {
 				ship += ShipArmor[type];
 			} else if (IsPlayer) {
 				ship += (int)this.ownFlag_Armor.Value;
-			} else if (this.enemyFlag.SelectedIndex != -1) {
+			} else if (this.enemyFlag.SelectedIndex != InvalidSelection) {
 				ship += FlagArmor[this.enemyFlag.SelectedIndex];
 			}
 
@@ -95,13 +95,13 @@ namespace FightSim {
 					if (this.commArmorPot.Checked && type != (int)FlagshipType)
 						ship *= 2;
 				} else {
-					// Index 1 doubles armor, index 3 quadruples it, and index 2 triples it, as
-					// attack does.
-					if (this.enemyType.SelectedIndex == 1)
+					// Elite doubles armor, Ace quadruples it, and Master triples it, as attack
+					// does.
+					if (this.enemyType.SelectedIndex == (int)EnemyType.Elite)
 						ship *= 2;
-					else if (this.enemyType.SelectedIndex == 3)
+					else if (this.enemyType.SelectedIndex == (int)EnemyType.Ace)
 						ship *= 4;
-					else if (this.enemyType.SelectedIndex == 2)
+					else if (this.enemyType.SelectedIndex == (int)EnemyType.Master)
 						ship *= 3;
 				}
 			}
@@ -153,7 +153,7 @@ namespace FightSim {
 				}
 			} else if (IsPlayer) {
 				attackerShip = (int)this.ownFlag_Attack.Value;
-			} else if (this.enemyFlag.SelectedIndex != -1) {
+			} else if (this.enemyFlag.SelectedIndex != InvalidSelection) {
 				attackerShip = FlagAttack[this.enemyFlag.SelectedIndex];
 			}
 
@@ -203,19 +203,19 @@ namespace FightSim {
 
 				switch (ShipType[attackerType]) {
 				case ShipClass.Fighter:
-					if (this.ammoFighter_Type.SelectedIndex != -1)
+					if (this.ammoFighter_Type.SelectedIndex != InvalidSelection)
 						ship *= AmmoType[this.ammoFighter_Type.SelectedIndex];
 					break;
 				case ShipClass.Frigate:
-					if (this.ammoFrigate_Type.SelectedIndex != -1)
+					if (this.ammoFrigate_Type.SelectedIndex != InvalidSelection)
 						ship *= AmmoType[this.ammoFrigate_Type.SelectedIndex];
 					break;
 				case ShipClass.Cruiser:
-					if (this.ammoCruiser_Type.SelectedIndex != -1)
+					if (this.ammoCruiser_Type.SelectedIndex != InvalidSelection)
 						ship *= AmmoType[this.ammoCruiser_Type.SelectedIndex];
 					break;
 				case ShipClass.Battleship:
-					if (this.ammoBattleship_Type.SelectedIndex != -1)
+					if (this.ammoBattleship_Type.SelectedIndex != InvalidSelection)
 						ship *= AmmoType[this.ammoBattleship_Type.SelectedIndex];
 					break;
 				}
@@ -224,11 +224,11 @@ namespace FightSim {
 					ship *= 2;
 			} else {
 				ship = attackerShip;
-				if (this.enemyType.SelectedIndex == 1)
+				if (this.enemyType.SelectedIndex == (int)EnemyType.Elite)
 					ship *= 2;
-				else if (this.enemyType.SelectedIndex == 2)
+				else if (this.enemyType.SelectedIndex == (int)EnemyType.Master)
 					ship *= 3;
-				else if (this.enemyType.SelectedIndex == 3)
+				else if (this.enemyType.SelectedIndex == (int)EnemyType.Ace)
 					ship *= 4;
 			}
 			// The cast drops the fraction, so 219.75 becomes 219.

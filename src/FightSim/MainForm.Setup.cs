@@ -210,13 +210,13 @@ namespace FightSim
 		private void CountOwnTonnage()
 		{
 			int fleetTonnage=0;
-			// The 20 here must match the length of ownFleetType and ownFleetCount. Both arrays are
+			// FleetCount must match the length of ownFleetType and ownFleetCount. Both arrays are
 			// read with the same index.
-			for(int i=0;i<20;i++)
+			for(int i=0;i<FleetCount;i++)
 			{
 				// A row with no type chosen adds nothing, even if its count is above zero. A
 				// cleared type therefore drops that row from the total without touching its count.
-				if(ownFleetType[i].SelectedIndex!=-1)
+				if(ownFleetType[i].SelectedIndex!=InvalidSelection)
 				{
 					// The selected index is used directly as an index into ShipTonnage. The own
 					// type lists must therefore keep the same order and length as that table.
@@ -240,8 +240,8 @@ namespace FightSim
 			// Control slot at 3 gives 20000 + 2*LeadershipTonnage + 3*ControlSkillTonnage.
 			int maxTonnage = 20000;
 			maxTonnage += Convert.ToInt32(commLeader.Value) * LeadershipTonnage;
-			// The 4 must match the number of skill slots in commSkillType and commSkillCount.
-			for(int i=0;i<4;i++)
+			// SkillCount must match the number of skill slots in commSkillType and commSkillCount.
+			for(int i=0;i<SkillCount;i++)
 			{
 				// Only slots set to Control raise the limit. An empty slot (-1) or any other
 				// skill adds nothing, whatever its count. Two slots with that skill both count.
@@ -471,9 +471,9 @@ namespace FightSim
 		private void CountEnemyTonnage()
 		{
 			int fleetTonnage=0;
-			for(int i=0;i<20;i++)
+			for(int i=0;i<FleetCount;i++)
 			{
-				if(enemyFleetType[i].SelectedIndex!=-1)
+				if(enemyFleetType[i].SelectedIndex!=InvalidSelection)
 				{
 					// Archans decides which tonnage table the selected indexes refer to. It must
 					// agree with the name list currently loaded into the enemy boxes. Otherwise
@@ -493,14 +493,14 @@ namespace FightSim
 		#region Enemy Type
 
 		/// <summary>
-		/// Enemy type 4 swaps every enemy row to the AngelShipName list and its tonnage table. Any
-		/// other type uses ShipNameNoFlag with ShipTonnage.
+		/// The Archans enemy type swaps every enemy row to the AngelShipName list and its tonnage
+		/// table. Any other type uses ShipNameNoFlag with ShipTonnage.
 		/// </summary>
 		private void enemyType_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// Archans is set once the lists are rebuilt, so no recount inside the loop reads a row
 			// with the other ship table.
-			if(enemyType.SelectedIndex==4)
+			if(enemyType.SelectedIndex==(int)EnemyType.Archans)
 			{
 				foreach(ComboBox box in enemyFleetType)
 				{
@@ -595,7 +595,7 @@ namespace FightSim
 		{	
 			// -1 means no flag chosen, which resets both values to 0 rather than indexing the
 			// tables.
-			if(enemyFlag.SelectedIndex!=-1)
+			if(enemyFlag.SelectedIndex!=InvalidSelection)
 			{
 				// FlagArmor and FlagAttack are indexed by the flag list position, so they must
 				// stay in the same order as the enemyFlag items.
@@ -699,7 +699,7 @@ namespace FightSim
 		private void planetButton_Click(object sender, System.EventArgs e)
 		{
 			//planet
-			enemyType.SelectedIndex=0;
+			enemyType.SelectedIndex=(int)EnemyType.Normal;
 			// Each preset sets enemyType first, because that rebuilds every enemy list and drops
 			// earlier type choices. Setting types before it would lose them.
 			enemyFleet_Type1.SelectedIndex=0;
@@ -752,8 +752,8 @@ namespace FightSim
 		private void fortressButton_Click(object sender, System.EventArgs e)
 		{	
 			//fortress
-			enemyType.SelectedIndex=1;
-			// Same layout as the planet preset, with larger counts and enemy type 1.
+			enemyType.SelectedIndex=(int)EnemyType.Elite;
+			// Same layout as the planet preset, with larger counts and the Elite enemy type.
 			enemyFleet_Type1.SelectedIndex=0;
 			enemyFleet_Type2.SelectedIndex=0;
 			enemyFleet_Type3.SelectedIndex=0;
@@ -801,8 +801,9 @@ namespace FightSim
 		private void centerFortressButton_Click(object sender, System.EventArgs e)
 		{
 			//central fortress
-			enemyType.SelectedIndex=2;
-			// Central fortress uses enemy type 2 and different ship types in rows 1–8 and 13–15.
+			enemyType.SelectedIndex=(int)EnemyType.Master;
+			// Central fortress uses the Master enemy type and different ship types in rows 1–8 and
+			// 13–15.
 			enemyFleet_Type1.SelectedIndex=1;
 			enemyFleet_Type2.SelectedIndex=1;
 			enemyFleet_Type3.SelectedIndex=1;
@@ -849,7 +850,7 @@ namespace FightSim
 		private void lightWarpButton_Click(object sender, System.EventArgs e)
 		{
 			//light
-			enemyType.SelectedIndex=0;
+			enemyType.SelectedIndex=(int)EnemyType.Normal;
 			enemyFleet_Type1.SelectedIndex=0;
 			enemyFleet_Type2.SelectedIndex=0;
 			enemyFleet_Type3.SelectedIndex=0;
@@ -904,7 +905,7 @@ namespace FightSim
 		private void smallWarpButton_Click(object sender, System.EventArgs e)
 		{
 			//small
-			enemyType.SelectedIndex=0;
+			enemyType.SelectedIndex=(int)EnemyType.Normal;
 			enemyFleet_Type1.SelectedIndex=0;
 			enemyFleet_Type2.SelectedIndex=0;
 			enemyFleet_Type3.SelectedIndex=0;
@@ -958,7 +959,7 @@ namespace FightSim
 		private void mediumWarpButton_Click(object sender, System.EventArgs e)
 		{
 			//medium
-			enemyType.SelectedIndex=0;
+			enemyType.SelectedIndex=(int)EnemyType.Normal;
 			enemyFleet_Type1.SelectedIndex=0;
 			enemyFleet_Type2.SelectedIndex=0;
 			enemyFleet_Type3.SelectedIndex=0;
