@@ -536,11 +536,9 @@ namespace FightSim
     /// </summary>
     private bool RoundMod(int d)
     {
-      long x = 0;
       // Round - 1 is never negative once PreFight has set Round to 1. A d of 0 would throw
       // DivideByZeroException.
-      Math.DivRem((long)(Round - 1), d, out x);
-      return (x == 0);
+      return (Round - 1) % d == 0;
     }
     #region The Combat segment
     /// <summary>
@@ -678,13 +676,13 @@ namespace FightSim
       {
         // Empty or destroyed slots are skipped, so no armor goes below the value dealt to living
         // ships.
-        if (enemyFleetType[d].SelectedIndex != InvalidSelection && enemyFleetCurrentArmor[d] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], Archans ? AngelShipType[enemyFleetType[d].SelectedIndex] : ShipType[enemyFleetType[d].SelectedIndex]))
+        if (enemyFleetType[d].SelectedIndex != InvalidSelection && enemyFleetCurrentArmor[d] > 0 && FlagshipSpecialTarget[type].Has(Archans ? AngelShipType[enemyFleetType[d].SelectedIndex] : ShipType[enemyFleetType[d].SelectedIndex]))
         {
           Attack(true, FlagshipSpecialDamage[type], FlagshipID, FlagshipType, d, enemyFleetType[d].SelectedIndex);
         }
       }
       //enemyFlag
-      if (enemyFlag.SelectedIndex != InvalidSelection && enemyFleetCurrentArmor[FlagshipID] > 0 && EnumerationExtensions.Has<ShipClass>(FlagshipSpecialTarget[type], ShipClass.Flagship))
+      if (enemyFlag.SelectedIndex != InvalidSelection && enemyFleetCurrentArmor[FlagshipID] > 0 && FlagshipSpecialTarget[type].Has(ShipClass.Flagship))
       {
         Attack(true, FlagshipSpecialDamage[type], FlagshipID, FlagshipType, FlagshipID, FlagshipType);
       }
@@ -757,7 +755,7 @@ namespace FightSim
             // Ships left is total remaining armor over one ship's armor, rounded up, so a damaged
             // ship still counts: 250 armor with 100 per ship gives 3 ships. Only losses are
             // reported, so the count never rises here.
-            int newAmount = (int)Math.Ceiling((float)ownFleetCurrentArmor[d] / (float)GetShipArmor(true, ownFleetType[d].SelectedIndex));
+            int newAmount = (int)Math.Ceiling((float)ownFleetCurrentArmor[d] / GetShipArmor(true, ownFleetType[d].SelectedIndex));
             int oldAmount = Convert.ToInt32(ownFleetCurrent[d].Text);
             if (newAmount < oldAmount)
             {
@@ -779,7 +777,7 @@ namespace FightSim
         {
           if (enemyFleetType[d].SelectedIndex != InvalidSelection)
           {
-            int newAmount = (int)Math.Ceiling((float)enemyFleetCurrentArmor[d] / (float)GetShipArmor(false, enemyFleetType[d].SelectedIndex));
+            int newAmount = (int)Math.Ceiling((float)enemyFleetCurrentArmor[d] / GetShipArmor(false, enemyFleetType[d].SelectedIndex));
             int oldAmount = Convert.ToInt32(enemyFleetCurrent[d].Text);
             if (newAmount < oldAmount)
             {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Timer = System.Timers.Timer;
 
 namespace FightSim {
 	public partial class MainForm : Form {
@@ -8,10 +7,9 @@ namespace FightSim {
 			if (armor > 0) {
 				// Armor is floored at zero, so overkill damage never makes it negative. The caller
 				// must store the returned value.
-				int armorT = armor - damage;
-				if (armorT < 0)
-					armorT = 0;
-				armor = armorT;
+				armor -= damage;
+				if (armor < 0)
+					armor = 0;
 
 				// Index FlagshipID is logged as the flagship on either side; any other index is
 				// logged as a numbered fleet.
@@ -65,9 +63,9 @@ namespace FightSim {
 			int ship = 0;
 			// Archan enemy ships take their armor from their own table as is, without the
 			// enemy-type multiplier.
-			if (!IsPlayer && Archans && type != (int)FlagshipType) {
+			if (!IsPlayer && Archans && type != FlagshipType) {
 				return AngelShipArmor[type];
-			} else if (type != (int)FlagshipType) {
+			} else if (type != FlagshipType) {
 				ship += ShipArmor[type];
 			} else if (IsPlayer) {
 				ship += (int)this.ownFlag_Armor.Value;
@@ -92,7 +90,7 @@ namespace FightSim {
 					else if (type == 9 || type == 10 || type == 11)
 						ship += (int)this.tech_HeavyArmor.Value * ShipArmorTech[type];
 
-					if (this.commArmorPot.Checked && type != (int)FlagshipType)
+					if (this.commArmorPot.Checked && type != FlagshipType)
 						ship *= 2;
 				} else {
 					// Elite doubles armor, Ace quadruples it, and Master triples it, as attack
@@ -128,9 +126,9 @@ namespace FightSim {
 					return AngelShipVsFlag[attackerType];
 				}
 			}
-			if (attackerType != (int)FlagshipType) {
+			if (attackerType != FlagshipType) {
 				ShipClass target;
-				if (Archans && targetType != (int)FlagshipType)
+				if (Archans && targetType != FlagshipType)
 					target = AngelShipType[targetType];
 				else
 					target = ShipType[targetType];
@@ -158,9 +156,7 @@ namespace FightSim {
 			}
 
 			if (IsPlayer) {
-				ShipClass target;
-
-				target = (Archans && targetType != (int)FlagshipType) ? AngelShipType[targetType] : ShipType[targetType];
+				ShipClass target = (Archans && targetType != FlagshipType) ? AngelShipType[targetType] : ShipType[targetType];
 				// A flagship target keeps its base attack, as no weapon tech is tied to flagships.
 				switch (target) {
 				case ShipClass.Fighter:
@@ -181,7 +177,7 @@ namespace FightSim {
 				}
 
 				float bonusCoef = 0;
-				if (attackerType != (int)FlagshipType) {
+				if (attackerType != FlagshipType) {
 					if (attackerType == this.commSkill1_Type.SelectedIndex) {
 						// Only the first skill slot whose type matches is used. Military adds 0.1
 						// percentage point per level.
@@ -220,7 +216,7 @@ namespace FightSim {
 					break;
 				}
 
-				if (this.commAttackPot.Checked && attackerType != (int)FlagshipType)
+				if (this.commAttackPot.Checked && attackerType != FlagshipType)
 					ship *= 2;
 			} else {
 				ship = attackerShip;

@@ -227,7 +227,7 @@ namespace FightSim
 
 			// The limit is recomputed on every call rather than cached. That way commander changes
 			// and fleet changes both show the current value.
-			ownFleet_Tonnage.Text = fleetTonnage + " / " + Convert.ToString (GetMaxTonnage());
+			ownFleet_Tonnage.Text = fleetTonnage + " / " + GetMaxTonnage();
 		}
 
 		/// <summary>
@@ -625,8 +625,7 @@ namespace FightSim
 
 		private void button_About_Click(object sender, System.EventArgs e)
 		{
-			About info = new About();
-			info.ShowDialog();
+			new About().ShowDialog();
 		}
 
 		private void button_Reset_Click(object sender, System.EventArgs e)
