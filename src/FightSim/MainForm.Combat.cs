@@ -765,12 +765,12 @@ namespace FightSim
           }
         }
         // For the flagship the label holds armor, not a ship count, so it is compared directly.
-        int newOwnFlagArmor = ownFleetCurrentArmor[FlagshipID];
-        int oldOwnFlagArmor = Convert.ToInt32(ownFlag_Current.Text);
-        if (newOwnFlagArmor < oldOwnFlagArmor)
+        int newFlagArmor = ownFleetCurrentArmor[FlagshipID];
+        int oldFlagArmor = Convert.ToInt32(ownFlag_Current.Text);
+        if (newFlagArmor < oldFlagArmor)
         {
-          Repport(String.Format("Player's Flagship lost {0} armor, and have {1} left.", oldOwnFlagArmor - newOwnFlagArmor, newOwnFlagArmor));
-          ownFlag_Current.Text = newOwnFlagArmor.ToString();
+          Repport(String.Format("Player's Flagship lost {0} armor, and have {1} left.", oldFlagArmor - newFlagArmor, newFlagArmor));
+          ownFlag_Current.Text = newFlagArmor.ToString();
         }
 
         for (int d = 0; d < FleetCount; d++)
@@ -786,12 +786,12 @@ namespace FightSim
             }
           }
         }
-        newOwnFlagArmor = enemyFleetCurrentArmor[FlagshipID];
-        oldOwnFlagArmor = Convert.ToInt32(enemyFlag_Current.Text);
-        if (newOwnFlagArmor < oldOwnFlagArmor)
+        newFlagArmor = enemyFleetCurrentArmor[FlagshipID];
+        oldFlagArmor = Convert.ToInt32(enemyFlag_Current.Text);
+        if (newFlagArmor < oldFlagArmor)
         {
-          Repport(String.Format("Enemy's Flagship lost {0} armor, and have {1} left.", oldOwnFlagArmor - newOwnFlagArmor, newOwnFlagArmor));
-          enemyFlag_Current.Text = newOwnFlagArmor.ToString();
+          Repport(String.Format("Enemy's Flagship lost {0} armor, and have {1} left.", oldFlagArmor - newFlagArmor, newFlagArmor));
+          enemyFlag_Current.Text = newFlagArmor.ToString();
         }
         Round += 1;
       } while (BothAlive() && FightAll);
